@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Views
+{
+    public class MainForm : Form
+    {
+        public MainForm()
+        {
+            Text = Application.ProductName;
+        }
+    }
+}
